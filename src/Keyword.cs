@@ -132,23 +132,22 @@ namespace T_cutter
         }
 
         /// <summary>
-        /// end is exclusive, e.g. a 4-character match at index 3 gives start 3 and end 7.
+        /// True at level 0 when the cut lies at the head of the text, or at its end with
+        /// RightToLeft (for case 4, the end of the text left once the match is removed). Such a
+        /// cut would give an empty part, so that match is passed over and the search goes on.
         /// </summary>
-        private bool Match(string targetStr, ref string matchSubstr, ref int start, ref int end)
+        private bool IsSplitPosAtEdge(string srcText, int[] pos)
         {
-            Match match = Regex.Match(targetStr, regexPattern, regexOpt);
-            if (!match.Success)
+            if (level > 0)
                 return false;
-
-            matchSubstr = match.Value;
-            start = match.Index;
-            end = match.Index + match.Length;
-            return true;
+            if (isRightToLeft)
+                return pos[0] >= srcText.Length - (pos.Length > 1 ? pos[2] - pos[1] : 0);
+            return pos[0] <= 0;
         }
 
         /// <summary>
         /// Returns cut positions within srcText, three values for case 4 and one otherwise. Throws
-        /// a plain Exception when nothing matches, also from nested levels.
+        /// a plain Exception when nothing matches away from the edge, also from nested levels.
         /// </summary>
         public int[] GetTextSplitPos(string srcText)
         {
@@ -172,7 +171,8 @@ namespace T_cutter
                         for (int i = 0; i < ret.Length; i++)
                             ret[i] = ret[i] + match.Index;
 
-                        return ret;
+                        if (!IsSplitPosAtEdge(srcText, ret))
+                            return ret;
                     }
                     catch
                     {
@@ -182,12 +182,13 @@ namespace T_cutter
                 throw new Exception();
             }
 
+            // With RightToLeft the matches run from the end of the text. Below level 0 only the
+            // first match counts; end is exclusive, e.g. 4 characters at index 3 give start 3 and
+            // end 7.
+            foreach (Match match in Matches(srcText))
             {
-                string matchSubstr = "";
-                int start = 0, end = 0;
-                // With RightToLeft this is the match nearest the end of the text.
-                if (!Match(srcText, ref matchSubstr, ref start, ref end))
-                    throw new Exception();
+                string matchSubstr = match.Value;
+                int start = match.Index, end = match.Index + match.Length;
 
                 switch (splitPosIndex)
                 {
@@ -209,8 +210,7 @@ namespace T_cutter
 
                         break;
                     case 5:
-                        // Unlike brute force, only the first match is passed down, and a failure
-                        // there propagates.
+                        // Unlike brute force, a failure of the match passed down propagates.
                         ret = SplitTextFile.keywordAry[this.level + 1].GetTextSplitPos(matchSubstr);
                         for (int i = 0; i < ret.Length; i++)
                             ret[i] = ret[i] + start;
@@ -223,8 +223,11 @@ namespace T_cutter
                         break;
                 }
 
-                return ret;
+                if (!IsSplitPosAtEdge(srcText, ret))
+                    return ret;
             }
+
+            throw new Exception();
         }
     }
 }

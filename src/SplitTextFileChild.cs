@@ -95,8 +95,8 @@ namespace T_cutter {
                         if ((pos[0] <= 0) || (pos[0] >= (this.restText.Length + pos[1] - pos[2]))) break;
                         this.restText = this.restText.Remove(pos[1], pos[2] - pos[1]);
                     } else {
-                        // A split at 0 or at the end would yield an empty part and leave restText
-                        // unchanged, looping forever, so both end the search.
+                        // GetTextSplitPos passes over a match that would cut at the head (at the
+                        // end with RightToLeft); a cut at the other edge leaves no more parts.
                         if ((pos[0] <= 0) || (pos[0] >= this.restText.Length)) break;
                     }
                     // 後ろ移動か
