@@ -12,9 +12,11 @@ namespace T_cutter.Tests {
         const string Book = "header\n第1章 aaa\n本文1\n第2章 bbb\n本文2\n第3章 ccc\n本文3\n";
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "T-cutter-test-" + Guid.NewGuid().ToString("N"));
+        string dstFolderPath;
 
         public SplitTextFileChildTests() {
             Directory.CreateDirectory(dir);
+            dstFolderPath = dir;
             // IniManagement creates keywordAry when it is first touched.
             IniManagement.IsMustOutput = false;
             SplitTextFile.isCancel = false;
@@ -29,9 +31,9 @@ namespace T_cutter.Tests {
 
         // Sets the split state as ExecuteSplit and ThreadExecuteSplit set it, runs the workers and
         // returns the run's log.
-        static string Run(int workers, params string[] srcFiles) {
+        string Run(int workers, params string[] srcFiles) {
             SplitTextFile.srcFilePathAry = srcFiles;
-            SplitTextFile.dstFolderPath = Path.GetDirectoryName(srcFiles[0]);
+            SplitTextFile.dstFolderPath = dstFolderPath;
             SplitTextFile.resultLogManagement = new ResultLogManagement();
             for (int i = 0; i < SplitTextFile.keywordAryMax; i++) {
                 SplitTextFile.keywordAry[i].init();
@@ -67,6 +69,7 @@ namespace T_cutter.Tests {
             string log = Run(1, src);
 
             Assert.Equal(new[] { "header\n第1章", " aaa\n本文1\n第2章", " bbb\n本文2\n第3章", " ccc\n本文3\n" }, Parts("book", Encoding.UTF8));
+            Assert.Equal(new[] { "book_0.txt", "book_1.txt", "book_2.txt", "book_3.txt" }, Directory.GetFiles(dir, "book_*").Select(Path.GetFileName).OrderBy(n => n));
             Assert.Matches("^○\t[^\t]+\t【" + Regex.Escape(src) + "】\t正常に分割を完了。\r\n", log);
         }
 
@@ -170,15 +173,9 @@ namespace T_cutter.Tests {
             SplitTextFile.keywordAry[0] = new Keyword(0);
             SetKeyword(0, "第?章", 0, true);
             string src = Write("book.txt", Book, Encoding.UTF8);
-            SplitTextFile.srcFilePathAry = new[] { src };
-            string dst = Path.Combine(dir, "missing");
-            SplitTextFile.dstFolderPath = dst;
-            SplitTextFile.resultLogManagement = new ResultLogManagement();
-            SplitTextFile.keywordAry[0].init();
-            SplitTextFile.nextFileIndex = 0;
-            new SplitTextFileChild().Run();
-            log = File.ReadAllText(Directory.GetFiles(Path.Combine(Application.StartupPath, Environment.UserName + "_log")).Max());
-            Assert.Contains("【" + src + "】\t分割先ファイル（" + dst + "\\book_0.txt）の作成に失敗しました。", log);
+            dstFolderPath = Path.Combine(dir, "missing");
+            log = Run(1, src);
+            Assert.Contains("【" + src + "】\t分割先ファイル（" + dstFolderPath + "\\book_0.txt）の作成に失敗しました。", log);
         }
     }
 }
