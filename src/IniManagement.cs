@@ -275,10 +275,10 @@ namespace T_cutter
                     pathIni
                 );
 
-                // Reading stops at the first empty key, so entries after a gap are not loaded.
+                // An empty key is a gap: it is passed over, and the replay below closes it up.
                 string s = sb.ToString();
                 if (s == "")
-                    break;
+                    continue;
 
                 buf.Add(s);
             }

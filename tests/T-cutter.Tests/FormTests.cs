@@ -13,7 +13,7 @@ namespace T_cutter.Tests {
         [Fact]
         public void Form1StartsWithTheSavedSettings() {
             File.WriteAllText(IniManagementTests.IniPath,
-                "[SRC_PATH_LOG]\nLOG_00=/tmp/a.txt\nLOG_01=/tmp/b.txt\n[DST_FOLDER_PATH_LOG]\nLOG_00=/tmp/out\n" +
+                "[SRC_PATH_LOG]\nLOG_00=/tmp/a.txt\nLOG_01=\nLOG_02=/tmp/b.txt\n[DST_FOLDER_PATH_LOG]\nLOG_00=/tmp/out\n" +
                 "[DST_FOLDER]\nSAME_FOLDER=1\n[OTHERS]\nMUST_OUTPUT=1\n" +
                 "[KEYWORD_0]\nLOG_00=第\\d章\nWILDCARD=0\nIGNORE_CASE=1\nRIGHT_TO_LEFT=1\nSPLIT_POS_INDEX=3\nFROM_TAIL_END=4\n");
             // IniManagement reads the file once per AppDomain.
