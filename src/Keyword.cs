@@ -187,7 +187,6 @@ namespace T_cutter
             // end 7.
             foreach (Match match in Matches(srcText))
             {
-                string matchSubstr = match.Value;
                 int start = match.Index, end = match.Index + match.Length;
 
                 switch (splitPosIndex)
@@ -211,7 +210,7 @@ namespace T_cutter
                         break;
                     case 5:
                         // Unlike brute force, a failure of the match passed down propagates.
-                        ret = SplitTextFile.keywordAry[this.level + 1].GetTextSplitPos(matchSubstr);
+                        ret = SplitTextFile.keywordAry[this.level + 1].GetTextSplitPos(match.Value);
                         for (int i = 0; i < ret.Length; i++)
                             ret[i] = ret[i] + start;
 

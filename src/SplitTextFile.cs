@@ -118,8 +118,7 @@ namespace T_cutter
             // result below covers all files.
             Parallel.For(0, IniManagement.childThreadMax, id =>
             {
-                SplitTextFileChild splitTextFileChild = new SplitTextFileChild();
-                splitTextFileChild.Run();
+                new SplitTextFileChild().Run();
             });
 
             // A cancel that arrives after the last child has finished is still reported as a
