@@ -751,7 +751,7 @@ namespace T_cutter {
         private void Form1_FormClosing(object sender, FormClosingEventArgs e) {
 
             // isRunning is read under SplitTextFile.syncObject, the same lock object the split
-            // side is expected to use, so the check sees a consistent value.
+            // side uses, so the check sees a consistent value.
             lock (SplitTextFile.syncObject) {
 
                 if (SplitTextFile.isRunning == false) return;

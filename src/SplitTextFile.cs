@@ -113,8 +113,8 @@ namespace T_cutter
 
             /* 複数スレッドで分割処理を実行 */
             nextFileIndex = 0;
-            // Each child takes its own files, presumably by advancing nextFileIndex over
-            // srcFilePathAry. Parallel.For returns only after every child has finished, so the
+            // Each child takes its own files by advancing nextFileIndex over srcFilePathAry under
+            // syncObject. Parallel.For returns only after every child has finished, so the
             // result below covers all files.
             Parallel.For(0, IniManagement.childThreadMax, id =>
             {
